@@ -1,0 +1,13 @@
+/*
+ * Declares an empty class whose only member is a default constructor.
+ */
+namespace RENBEMEX.MISAdmin
+{
+    class Strucures
+    {
+        public Strucures()
+        {
+
+        }
+    }
+}
