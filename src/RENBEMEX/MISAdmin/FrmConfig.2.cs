@@ -4,6 +4,7 @@ namespace RENBEMEX.MISAdmin
 	using System.Collections;
 	using System.Windows.Forms;
 	using commonDataModel;
+	using RENBEMEX.CALTATRA.FeedManager;
 
 	public partial class FrmConfig : System.Windows.Forms.Form
 	{

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using System.Net.Sockets;
+using RENBEMEX.CALTATRA.FeedManager;
 namespace RENBEMEX.MISAdmin
 {
 	public partial class FrmConfig : System.Windows.Forms.Form
@@ -306,8 +307,8 @@ namespace RENBEMEX.MISAdmin
 				case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.MCX_SPOT_MARKET: return MCX_SPOT_MARKET;
 				case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.NCDEX_FUTURES_MARKET:return NCDEX_FUTURES_MARKET ;
 				case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.NCDEX_SPOT_MARKET: return NCDEX_SPOT_MARKET;
-                case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.NSEL_FUTURES_MARKET: return NSEL_SPOT_MARKET;
-                case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.NSEL_SPOT_MARKET: return NSEL_FUTURES_MARKET;
+                case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.NSEL_FUTURES_MARKET: return NSEL_FUTURES_MARKET;
+                case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.NSEL_SPOT_MARKET: return NSEL_SPOT_MARKET;
                 case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.MCXSX_FUTURES_MARKET: return MCXSX_FUTURES_MARKET;
                 case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.MCXSX_SPOT_MARKET: return MCXSX_SPOT_MARKET;
 				case RENBEMEX.MISAdmin.FrmConfig.MarketSegmentIds.MSE_SPOT_MARKET: return MSE_SPOT_MARKET;

@@ -101,7 +101,6 @@ namespace RENBEMEX.MISAdmin
             if (File.Exists(System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Config.xml"))
             {
                 FilePath = System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Config.xml";
-                System.Security.AccessControl.FileSecurity fs = File.GetAccessControl(FilePath);
                 File.Delete(FilePath);
                 this.Config.WriteXML(FilePath);
             }
@@ -109,7 +108,6 @@ namespace RENBEMEX.MISAdmin
             if (File.Exists(System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Constants.xml"))
             {
                 FilePath = System.Environment.CurrentDirectory.ToString() + "\\MISDlls\\Constants.xml";
-                System.Security.AccessControl.FileSecurity fs = File.GetAccessControl(FilePath);
                 File.Delete(FilePath);
                 appConst.Save(FilePath);
             }

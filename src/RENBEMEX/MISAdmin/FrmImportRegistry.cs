@@ -8,6 +8,8 @@ using System.Data.SqlClient;
 using Microsoft.Win32;
 using System.Runtime.InteropServices;
 using System.IO;
+using RENBEMEX.CALTATRA.FeedManager;
+using commonDataModel;
 
 
 namespace RENBEMEX.MISAdmin
@@ -40,7 +42,6 @@ namespace RENBEMEX.MISAdmin
             {
                 strFileName = Environment.CurrentDirectory.ToString() + "\\MISDlls\\Config.xml";
 
-                File.GetAccessControl(strFileName);
                 
                 // Delete the file. 
                 File.Delete(strFileName);
@@ -52,7 +53,6 @@ namespace RENBEMEX.MISAdmin
             {
                 strFileName = Environment.CurrentDirectory.ToString() + "\\MISDlls\\Constants.xml";
 
-                File.GetAccessControl(strFileName);
 
                 // Delete the file. 
                 File.Delete(strFileName);

@@ -1,0 +1,11 @@
+using System;
+
+namespace RENBEMEX.CALTATRA.FeedManager
+{
+    [Serializable]
+    public class SharedMemoryConfig
+    {
+        public string Path;
+        public int ReadSize;
+    }
+}
