@@ -31,7 +31,8 @@ namespace MISAdmin.Tests
 
             int port = FreePort();
             server = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(output, "SqlServerStub.dll") + "\" " + port + " \"" + Path.Combine(Workspace.Root, "mis.db") + "\" \"" + Path.Combine(repo, "src", "Database", "MISDatabase.sql") + "\"") { UseShellExecute = false });
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
+            AppDomain.CurrentDomain.DomainUnload += Stop;
+            AppDomain.CurrentDomain.ProcessExit += Stop;
             Address = "127.0.0.1," + port;
             for (int attempt = 0; attempt < 100; attempt++)
             {
@@ -44,6 +45,14 @@ namespace MISAdmin.Tests
                 {
                     Thread.Sleep(100);
                 }
+            }
+        }
+
+        private static void Stop(object sender, EventArgs e)
+        {
+            if (!server.HasExited)
+            {
+                server.Kill();
             }
         }
 
