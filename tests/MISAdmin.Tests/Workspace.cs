@@ -44,10 +44,7 @@ namespace MISAdmin.Tests
 
             Constants.ConstantsObj = new Constants();
             Constants.ConstantsObj.Save(ConstantsFile);
-
-            AppConfig config = new AppConfig();
-            config.ReadXML(ConfigFile);
-            return config;
+            return LoadConfig();
         }
 
         public static AppConfig LoadConfig()
