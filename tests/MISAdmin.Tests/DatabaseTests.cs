@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using RENBEMEX.MISAdmin;
 using Xunit;
@@ -10,6 +11,7 @@ namespace MISAdmin.Tests
         public void MisSaveWritesTheDatabaseRows()
         {
             Workspace.Reset(StartUpMode.MIS, SqlServerStub.Address);
+            File.WriteAllText(Workspace.MarketTodayFile, "<DBConfig><ConfigurationParameter>stp_GetCustomParameters</ConfigurationParameter></DBConfig>");
             using (UiDriver driver = new UiDriver(form =>
             {
                 UiDriver.Find<TextBox>(form, "txtOMSIP").Text = "203.0.113.30";
@@ -27,7 +29,8 @@ namespace MISAdmin.Tests
             Assert.Equal(new[] { "203.0.113.30|7100" }, SqlServerStub.Query("SELECT OMSServerIP, PortNumber FROM tbl_OMSConfiguration").ToArray());
             Assert.Equal(new[] { SqlServerStub.Address }, SqlServerStub.Query("SELECT sParameterValue FROM tbl_ConfigurationParameters WHERE sParameterName = 'SERVER_NAME'").ToArray());
             Assert.Equal(21, SqlServerStub.Query("SELECT nParameterID FROM tbl_ConfigurationParameters").Count);
-            Assert.Equal(SqlServerStub.Address, Workspace.LoadMarketToday().DBServer);
+            MarketTodayConfig.DBConfig marketToday = Workspace.LoadMarketToday();
+            Assert.Equal(new[] { SqlServerStub.Address, "stp_GetCustomParameters" }, new[] { marketToday.DBServer, marketToday.ConfigurationParameter });
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RENBEMEX.CALTATRA.FeedManager;
@@ -8,7 +10,7 @@ namespace MISAdmin.Tests
 {
     public class FrmConfigTests
     {
-        private static void Edit(AppConfig config, System.Action<FrmConfig> change)
+        private static List<string> Save(AppConfig config, System.Action<FrmConfig> change)
         {
             using (UiDriver driver = new UiDriver(form =>
             {
@@ -18,8 +20,13 @@ namespace MISAdmin.Tests
             }))
             {
                 new FrmConfig(config, Constants.ConstantsObj, new MarketTodayConfig.DBConfig()).ShowDialog();
-                Assert.Contains("Config Settings Updated Successfully", driver.Messages);
+                return driver.Messages;
             }
+        }
+
+        private static void Edit(AppConfig config, System.Action<FrmConfig> change)
+        {
+            Assert.Contains("Config Settings Updated Successfully", Save(config, change));
         }
 
         private static FrmConfig Reopen()
@@ -84,6 +91,32 @@ namespace MISAdmin.Tests
                 Assert.Equal("5", Row(form, "NSEL SPOT").Cells[1].Value);
                 Assert.Equal("7", Row(form, "NSEL FUTURES").Cells[1].Value);
             }
+        }
+
+        [Fact]
+        public void SaveStopsAtANonNumericValue()
+        {
+            AppConfig config = Workspace.Reset(StartUpMode.SBS);
+            string configText = File.ReadAllText(Workspace.ConfigFile);
+            string constantsText = File.ReadAllText(Workspace.ConstantsFile);
+
+            List<string> messages = Save(config, form =>
+            {
+                UiDriver.Find<TextBox>(form, "txtTCPIp").Text = "203.0.113.99";
+                UiDriver.Find<TextBox>(form, "txtTcpPort").Text = "abc";
+            });
+
+            Assert.DoesNotContain("Config Settings Updated Successfully", messages);
+            Assert.Equal(configText, File.ReadAllText(Workspace.ConfigFile));
+            Assert.Equal(constantsText, File.ReadAllText(Workspace.ConstantsFile));
+
+            Edit(Workspace.LoadConfig(), form =>
+            {
+                UiDriver.Find<ComboBox>(form, "cmbIPC_Channel").SelectedIndex = 0;
+                UiDriver.Find<TextBox>(form, "txtStepCountLowerPercent").Text = "x";
+            });
+
+            Assert.Equal(constantsText, File.ReadAllText(Workspace.ConstantsFile));
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -27,6 +29,31 @@ namespace MISAdmin.Tests
                 Assert.True(settings.DropDownItems.Cast<ToolStripItem>().Where(i => i.Text != "&Login").All(i => i.Enabled));
                 Assert.Empty(driver.Messages);
             }
+        }
+
+        [Fact]
+        public void ConstantsKeepTheirDefaultsWithoutTheMISDllsFolder()
+        {
+            string empty = Path.Combine(Workspace.Root, "empty");
+            Directory.CreateDirectory(empty);
+            AppDomain domain = AppDomain.CreateDomain("start", null, AppDomain.CurrentDomain.SetupInformation);
+            Environment.CurrentDirectory = empty;
+            try
+            {
+                domain.DoCallBack(ReadPassword);
+                Assert.Equal(new Constants().AUTH_PASSWORD, domain.GetData("password"));
+                Assert.False(Directory.Exists(Path.Combine(empty, "MISDlls")));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = Workspace.Root;
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void ReadPassword()
+        {
+            AppDomain.CurrentDomain.SetData("password", Constants.ConstantsObj.AUTH_PASSWORD);
         }
     }
 }

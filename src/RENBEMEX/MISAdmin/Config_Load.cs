@@ -30,20 +30,26 @@ namespace RENBEMEX.MISAdmin
             sr = new StreamReader(filepath, System.Text.Encoding.ASCII);
             Type t;
 
-            // Using GetType instead of Config means a subclass is deserialized as its own type,
-            // and the cast in AppConfig.SetNewValues depends on that.
-            t = this.GetType();
-            System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(t);
-            Config p = (Config)x.Deserialize(sr);
-            // The deserialized copy is discarded after SetNewValues; this object keeps the values,
-            // and the base version copies nothing.
-            SetNewValues(p);
-            sr.Close();
+            try
+            {
+                // Using GetType instead of Config means a subclass is deserialized as its own type,
+                // and the cast in AppConfig.SetNewValues depends on that.
+                t = this.GetType();
+                System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(t);
+                Config p = (Config)x.Deserialize(sr);
+                // The deserialized copy is discarded after SetNewValues; this object keeps the values,
+                // and the base version copies nothing.
+                SetNewValues(p);
+            }
+            finally
+            {
+                sr.Close();
+            }
         }
 
         public void ReadXMLDll(string filepath)
         {
-            string MyString = "";
+            string MyString = File.ReadAllText(filepath);
             Type t;
 
             t = this.GetType();
@@ -64,8 +70,8 @@ namespace RENBEMEX.MISAdmin
             Type t;
 
             t = this.GetType();
-            // A serialization error is caught and not rethrown; the file then holds only what was
-            // written before the error.
+            // A serialization error closes the writer and is rethrown; the file then holds only what
+            // was written before the error.
             try
             {
                 System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(t);
@@ -74,6 +80,7 @@ namespace RENBEMEX.MISAdmin
             catch (Exception e)
             {
                 sr.Close();
+                throw;
             }
             sr.Close();
         }

@@ -162,18 +162,18 @@ namespace RENBEMEX.MISAdmin
 		static Constants()
 		{
 			ConstantsObj = new Constants();
-			FileInfo fi = new FileInfo(Environment.CurrentDirectory.ToString() + "\\MISDlls\\" + "Constants.xml");
-			if(!fi.Exists)
-			{
-				XmlTextWriter w = new XmlTextWriter(Environment.CurrentDirectory.ToString() + "\\MISDlls\\" + "Constants.xml",Encoding.ASCII);
-				w.Formatting = Formatting.Indented;
-				
-				XmlSerializer s = new XmlSerializer(typeof(Constants));				
-				s.Serialize(w,ConstantsObj);
-				w.Close();
-			}
 			try
 			{
+				FileInfo fi = new FileInfo(Environment.CurrentDirectory.ToString() + "\\MISDlls\\" + "Constants.xml");
+				if(!fi.Exists)
+				{
+					XmlTextWriter w = new XmlTextWriter(Environment.CurrentDirectory.ToString() + "\\MISDlls\\" + "Constants.xml",Encoding.ASCII);
+					w.Formatting = Formatting.Indented;
+					
+					XmlSerializer s = new XmlSerializer(typeof(Constants));				
+					s.Serialize(w,ConstantsObj);
+					w.Close();
+				}
 				string XMLFile= Environment.CurrentDirectory.ToString() + "\\MISDlls\\" + "Constants.xml";
 				string DLLFile = Environment.CurrentDirectory.ToString() + "\\MISDlls\\" + "Constants.dll";//location of [byDefault] packeges with constants
 				
@@ -181,10 +181,16 @@ namespace RENBEMEX.MISAdmin
 				{
 					case true:
 						XmlTextReader r=new XmlTextReader(XMLFile);
-						r.DtdProcessing = DtdProcessing.Prohibit;
-						XmlSerializer x=new XmlSerializer(typeof(Constants));
-						ConstantsObj = (Constants)x.Deserialize(r);
-						r.Close();						
+						try
+						{
+							r.DtdProcessing = DtdProcessing.Prohibit;
+							XmlSerializer x=new XmlSerializer(typeof(Constants));
+							ConstantsObj = (Constants)x.Deserialize(r);
+						}
+						finally
+						{
+							r.Close();
+						}
 						break;
 					default:
 						//if XML file not Exists then check .dll Exists

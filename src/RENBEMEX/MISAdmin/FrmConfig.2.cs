@@ -453,6 +453,7 @@ namespace RENBEMEX.MISAdmin
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.ToString(),"BroadcastServerAdmin");
+				return;
 			}
 			
 
@@ -476,6 +477,7 @@ namespace RENBEMEX.MISAdmin
 			catch(Exception ex)
 			{
 				MessageBox.Show(ex.ToString(),"BroadcastServerAdmin");
+				return;
 			}
 
 			//Write the constants file

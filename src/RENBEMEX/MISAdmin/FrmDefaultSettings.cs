@@ -123,6 +123,7 @@ namespace RENBEMEX.MISAdmin
             FrmConfig vFrm = new FrmConfig(this.Config, this.appConst, mtConfig);
 
             vFrm.ShowDialog();
+            vFrm.Dispose();
             this.Close();
 
         }

@@ -108,6 +108,7 @@ namespace RENBEMEX.MISAdmin
         {
             FrmConfig frmConfig = new FrmConfig(this.Config, this.appConst, this.mtConfig);
             frmConfig.ShowDialog();
+            frmConfig.Dispose();
             this.Close();
         }
 
@@ -534,14 +535,19 @@ namespace RENBEMEX.MISAdmin
                 dbMTConfig.Password = dbConfig.Password;
                 dbMTConfig.DistributorType = "TCP";
 
-                dbMTConfig.MulticastIp = oHsMISRegistry["ReservedBcastUDPAddress"].ToString().Split(':')[0].ToString();
-                dbMTConfig.UDPPort = oHsMISRegistry["ReservedBcastUDPPort"].ToString();
+                if (oHsMISRegistry.Contains("ReservedBcastUDPAddress"))
+                {
+                    dbMTConfig.MulticastIp = oHsMISRegistry["ReservedBcastUDPAddress"].ToString().Split(':')[0].ToString();
+                }
+                if (oHsMISRegistry.Contains("ReservedBcastUDPPort"))
+                {
+                    dbMTConfig.UDPPort = oHsMISRegistry["ReservedBcastUDPPort"].ToString();
+                }
+                dbMTConfig.OMSVersionIOB = true;
 
                 File.Delete(strFileName);
 
                 dbMTConfig.WriteXML(strFileName);
-
-                dbMTConfig.OMSVersionIOB = true;
 
                 UpdateDataBaseValues(dbConfig, dbMTConfig);
             }

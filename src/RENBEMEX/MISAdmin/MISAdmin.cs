@@ -285,6 +285,7 @@ namespace RENBEMEX.MISAdmin
                 DialogResult Result;
                 FormMISPassword login = new FormMISPassword();
                 Result = login.ShowDialog();
+                login.Dispose();
 
                 if (Result != DialogResult.OK)
                 {
@@ -368,6 +369,7 @@ namespace RENBEMEX.MISAdmin
             FrmConfig vFrm = new FrmConfig(this.appconfig, Constants.ConstantsObj, mtcongfig);
 
             vFrm.ShowDialog();
+            vFrm.Dispose();
         }
 
         private void menuReadRegistryValues_Click(object sender, EventArgs e)
@@ -398,6 +400,7 @@ namespace RENBEMEX.MISAdmin
             FrmImportRegistry vFrm = new FrmImportRegistry(appconfig, Constants.ConstantsObj, mtcongfig);
 
             vFrm.ShowDialog();
+            vFrm.Dispose();
         }
 
         /// <summary>
@@ -410,6 +413,7 @@ namespace RENBEMEX.MISAdmin
 
             FormMISPassword login = new FormMISPassword();
             vDlgRes = login.ShowDialog();
+            login.Dispose();
 
             if (vDlgRes != DialogResult.OK)
             {
@@ -467,6 +471,7 @@ namespace RENBEMEX.MISAdmin
             FrmDefaultSettings vFrm = new FrmDefaultSettings(AppConfig.Instance,Constants.ConstantsObj, mtcongfig);
 
             vFrm.ShowDialog();
+            vFrm.Dispose();
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
@@ -474,6 +479,7 @@ namespace RENBEMEX.MISAdmin
             FrmCCast vFrm = new FrmCCast(AppConfig.Instance, Constants.ConstantsObj, mtcongfig);
 
             vFrm.ShowDialog();
+            vFrm.Dispose();
         }
 
         private void fileMenu_Click(object sender, EventArgs e)

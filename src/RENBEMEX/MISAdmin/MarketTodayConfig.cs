@@ -18,10 +18,12 @@ namespace RENBEMEX.MISAdmin
         {
             public void ReadXML(string filepath)
             {
-                StreamReader streamReader = new StreamReader(filepath, Encoding.ASCII);
-                XmlSerializer xmlSerializer = new XmlSerializer(this.GetType());
-                MarketTodayConfig.Config tempConfig = (MarketTodayConfig.Config)xmlSerializer.Deserialize((TextReader)streamReader);
-                streamReader.Close();
+                MarketTodayConfig.Config tempConfig;
+                using (StreamReader streamReader = new StreamReader(filepath, Encoding.ASCII))
+                {
+                    XmlSerializer xmlSerializer = new XmlSerializer(this.GetType());
+                    tempConfig = (MarketTodayConfig.Config)xmlSerializer.Deserialize((TextReader)streamReader);
+                }
                 SetNewValues(tempConfig);
             }
 
@@ -105,6 +107,7 @@ namespace RENBEMEX.MISAdmin
                 this.EnablePriceFactor = dbConfig.EnablePriceFactor;
                 this.OMSVersionIOB = dbConfig.OMSVersionIOB;
                 this.IsMySql = dbConfig.IsMySql;
+                this.ConfigurationParameter = dbConfig.ConfigurationParameter;
             }
         }
     }
