@@ -3,9 +3,9 @@
  */
 namespace RENBEMEX.MISAdmin
 {
-    class Strucures
+    class Structures
     {
-        public Strucures()
+        public Structures()
         {
 
         }
