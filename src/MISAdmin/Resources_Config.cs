@@ -21,7 +21,7 @@ namespace MISAdmin
         {
             get
             {
-                if (object.ReferenceEquals((object)Resources_Config.resourceMan, (object)null))
+                if (object.ReferenceEquals(Resources_Config.resourceMan, null))
                     Resources_Config.resourceMan = new ResourceManager("MISAdmin.Resources_Config", typeof(Resources_Config).Assembly);
                 return Resources_Config.resourceMan;
             }

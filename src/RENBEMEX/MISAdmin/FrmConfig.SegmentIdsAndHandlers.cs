@@ -58,8 +58,7 @@ namespace RENBEMEX.MISAdmin
 
 		public FrmConfig.MarketSegmentIds StringToMarketSegmentId(string szMarketSegmentId)
 		{
-			string szInputString = szMarketSegmentId;
-			switch(szInputString)
+			switch(szMarketSegmentId)
 			{
 				case NSE_CAPITAL_MARKET:
 					return FrmConfig.MarketSegmentIds.NSE_CAPITAL_MARKET;

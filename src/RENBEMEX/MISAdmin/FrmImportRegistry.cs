@@ -114,7 +114,7 @@ namespace RENBEMEX.MISAdmin
 
         public void ImportRegistryValues()
         {
-            if ((Int32)Config.Mode == 0)
+            if (Config.Mode == StartUpMode.MIS)
             {
                 RegistryKey OdinRegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("ODIN").OpenSubKey("INTEGRATED").OpenSubKey("ODIN Manager").OpenSubKey("BroadcastServer");
 

@@ -22,7 +22,7 @@ namespace RENBEMEX.MISAdmin
                 using (StreamReader streamReader = new StreamReader(filepath, Encoding.ASCII))
                 {
                     XmlSerializer xmlSerializer = new XmlSerializer(this.GetType());
-                    tempConfig = (MarketTodayConfig.Config)xmlSerializer.Deserialize((TextReader)streamReader);
+                    tempConfig = (MarketTodayConfig.Config)xmlSerializer.Deserialize(streamReader);
                 }
                 SetNewValues(tempConfig);
             }
@@ -31,7 +31,7 @@ namespace RENBEMEX.MISAdmin
             {
                 StreamWriter streamWriter = new StreamWriter(filepath, false, Encoding.ASCII);
                 XmlSerializer xmlSerializer = new XmlSerializer(this.GetType());
-                xmlSerializer.Serialize((TextWriter)streamWriter, (object)this);
+                xmlSerializer.Serialize(streamWriter, this);
                 streamWriter.Close();
             }
 
