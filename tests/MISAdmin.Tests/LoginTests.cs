@@ -10,7 +10,7 @@ namespace MISAdmin.Tests
     {
         private static bool Login(RENBEMEX.MISAdmin.MISAdmin main)
         {
-            MethodInfo handler = typeof(RENBEMEX.MISAdmin.MISAdmin).GetMethod("toolStripMenuItem1_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo handler = typeof(RENBEMEX.MISAdmin.MISAdmin).GetMethod("toolStripMenuLogin_Click", BindingFlags.NonPublic | BindingFlags.Instance);
             handler.Invoke(main, new object[] { main, EventArgs.Empty });
             return UiDriver.MenuItem(main, "Read &Config").Enabled && !UiDriver.MenuItem(main, "&Login").Enabled;
         }

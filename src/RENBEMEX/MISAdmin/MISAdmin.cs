@@ -27,11 +27,11 @@ namespace RENBEMEX.MISAdmin
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuLogin;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem menuReadConfigValues;
         private System.Windows.Forms.ToolStripMenuItem menuReadConstantValues;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem menuApplyDefaultSettings;
+        private System.Windows.Forms.ToolStripMenuItem menuApplyCCastSettings;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         /// <summary>
         /// True only after LoginEnableDisable(true) has run, which happens after a successful
@@ -72,11 +72,11 @@ namespace RENBEMEX.MISAdmin
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.menuConfig = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuReadConfigValues = new System.Windows.Forms.ToolStripMenuItem();
             this.menuReadConstantValues = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuApplyDefaultSettings = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuApplyCCastSettings = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
@@ -104,11 +104,11 @@ namespace RENBEMEX.MISAdmin
             this.toolStripSeparator3,
             this.menuConfig,
             this.toolStripSeparator4,
-            this.toolStripMenuItem1,
+            this.menuReadConfigValues,
             this.menuReadConstantValues,
             this.toolStripSeparator2,
-            this.toolStripMenuItem3,
-            this.toolStripMenuItem2,
+            this.menuApplyDefaultSettings,
+            this.menuApplyCCastSettings,
             this.toolStripSeparator1,
             this.exitToolStripMenuItem});
             this.fileMenu.ImageTransparentColor = System.Drawing.SystemColors.ActiveBorder;
@@ -123,7 +123,7 @@ namespace RENBEMEX.MISAdmin
             this.toolStripMenuLogin.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L;
             this.toolStripMenuLogin.Size = new System.Drawing.Size(220, 22);
             this.toolStripMenuLogin.Text = "&Login";
-            this.toolStripMenuLogin.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuLogin.Click += new System.EventHandler(this.toolStripMenuLogin_Click);
             // 
             // menuReadRegistryValues
             // 
@@ -154,14 +154,14 @@ namespace RENBEMEX.MISAdmin
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(217, 6);
             // 
-            // toolStripMenuItem1
+            // menuReadConfigValues
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F;
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(220, 22);
-            this.toolStripMenuItem1.Text = "View Co&fig Values";
-            this.toolStripMenuItem1.Visible = false;
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click_2);
+            this.menuReadConfigValues.Name = "menuReadConfigValues";
+            this.menuReadConfigValues.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F;
+            this.menuReadConfigValues.Size = new System.Drawing.Size(220, 22);
+            this.menuReadConfigValues.Text = "View Co&fig Values";
+            this.menuReadConfigValues.Visible = false;
+            this.menuReadConfigValues.Click += new System.EventHandler(this.menuReadConfigValues_Click);
             // 
             // menuReadConstantValues
             // 
@@ -170,7 +170,7 @@ namespace RENBEMEX.MISAdmin
             this.menuReadConstantValues.Size = new System.Drawing.Size(220, 22);
             this.menuReadConstantValues.Text = "View Co&nstant Values";
             this.menuReadConstantValues.Visible = false;
-            this.menuReadConstantValues.Click += new System.EventHandler(this.toolStripMenuItem1_Click_1);
+            this.menuReadConstantValues.Click += new System.EventHandler(this.menuReadConstantValues_Click);
             // 
             // toolStripSeparator2
             // 
@@ -178,19 +178,19 @@ namespace RENBEMEX.MISAdmin
             this.toolStripSeparator2.Size = new System.Drawing.Size(217, 6);
             this.toolStripSeparator2.Visible = false;
             // 
-            // toolStripMenuItem3
+            // menuApplyDefaultSettings
             // 
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(220, 22);
-            this.toolStripMenuItem3.Text = "Apply Default Settings";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.menuApplyDefaultSettings.Name = "menuApplyDefaultSettings";
+            this.menuApplyDefaultSettings.Size = new System.Drawing.Size(220, 22);
+            this.menuApplyDefaultSettings.Text = "Apply Default Settings";
+            this.menuApplyDefaultSettings.Click += new System.EventHandler(this.menuApplyDefaultSettings_Click);
             // 
-            // toolStripMenuItem2
+            // menuApplyCCastSettings
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(220, 22);
-            this.toolStripMenuItem2.Text = "Apply Default C CAST Settings";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.menuApplyCCastSettings.Name = "menuApplyCCastSettings";
+            this.menuApplyCCastSettings.Size = new System.Drawing.Size(220, 22);
+            this.menuApplyCCastSettings.Text = "Apply Default C CAST Settings";
+            this.menuApplyCCastSettings.Click += new System.EventHandler(this.menuApplyCCastSettings_Click);
             // 
             // toolStripSeparator1
             // 
@@ -407,7 +407,7 @@ namespace RENBEMEX.MISAdmin
         /// Handles the Login menu item. A cancelled or failed password dialog locks the menu again,
         /// even if an earlier login had unlocked it.
         /// </summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void toolStripMenuLogin_Click(object sender, EventArgs e)
         {
             DialogResult vDlgRes;
 
@@ -452,12 +452,12 @@ namespace RENBEMEX.MISAdmin
             this.m_blValidated = Flag; 
         }
 
-        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        private void menuReadConstantValues_Click(object sender, EventArgs e)
         {
             
         }
 
-        private void toolStripMenuItem1_Click_2(object sender, EventArgs e)
+        private void menuReadConfigValues_Click(object sender, EventArgs e)
         {
         }
 
@@ -466,7 +466,7 @@ namespace RENBEMEX.MISAdmin
         /// its menu item. It uses AppConfig.Instance, which is appconfig once Config.xml has been
         /// read.
         /// </summary>
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void menuApplyDefaultSettings_Click(object sender, EventArgs e)
         {
             FrmDefaultSettings vFrm = new FrmDefaultSettings(AppConfig.Instance,Constants.ConstantsObj, mtcongfig);
 
@@ -474,7 +474,7 @@ namespace RENBEMEX.MISAdmin
             vFrm.Dispose();
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void menuApplyCCastSettings_Click(object sender, EventArgs e)
         {
             FrmCCast vFrm = new FrmCCast(AppConfig.Instance, Constants.ConstantsObj, mtcongfig);
 
