@@ -146,7 +146,7 @@ namespace RENBEMEX.MISAdmin
 					return FrmConfig.MarketSegmentIds.BSE_UNDERLYING;
 
 				default:
-					return (FrmConfig.MarketSegmentIds)0;
+					return 0;
 			}
 			
 		}

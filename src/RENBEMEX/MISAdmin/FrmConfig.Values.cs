@@ -47,7 +47,7 @@ namespace RENBEMEX.MISAdmin
 		public void ConfigSetvalues(Config appConfig)
 		{
 			AppConfig cfgApp=appConfig as AppConfig;
-			TCPConfig tcpCfg=cfgApp.ReceiverConfig.TCPConfiguration as TCPConfig;
+			TCPConfig tcpCfg=cfgApp.ReceiverConfig.TCPConfiguration;
 			txtTCPIp.Text=tcpCfg.IPAddress;
 			txtTcpPort.Text=tcpCfg.Port.ToString();
 			txtMulticastIp.Text=tcpCfg.MulticastIP;
@@ -72,7 +72,7 @@ namespace RENBEMEX.MISAdmin
 				cmbListningMode.SelectedIndex = 1;
 			}
 			
-			MSMQConfig msmqCofig=cfgApp.ReceiverConfig.MSMQConfiguration as MSMQConfig;
+			MSMQConfig msmqCofig=cfgApp.ReceiverConfig.MSMQConfiguration;
 			txtBcastQPath.Text=msmqCofig.Path;
 			txtMSMQPath2.Text=msmqCofig.MSMQPath2;
             
@@ -85,13 +85,13 @@ namespace RENBEMEX.MISAdmin
 				chkMultipleMSMQ.Checked = true;
 			}
 
-			DBConfig dbConfig=cfgApp.ReceiverConfig.DatabaseConfiguration as DBConfig;
+			DBConfig dbConfig=cfgApp.ReceiverConfig.DatabaseConfiguration;
 			txtDbIp.Text=dbConfig.DBServer;
 			txtDbName.Text=dbConfig.Database;
 			txtUserId.Text=dbConfig.UserId;
 			txtPassword.Text=dbConfig.Password;
 
-			InternalStoreConfig storeConfig=cfgApp.StoreConfig as InternalStoreConfig;
+			InternalStoreConfig storeConfig=cfgApp.StoreConfig;
 			if(storeConfig.TypeOfPacking==true)
 			{
 				rdbPreCompression.Checked=true;
@@ -102,7 +102,7 @@ namespace RENBEMEX.MISAdmin
 			}
 
 
-			DistributorConfig distributorConfig=cfgApp.DistributionConfig as DistributorConfig;
+			DistributorConfig distributorConfig=cfgApp.DistributionConfig;
 			if(distributorConfig.DistributorType == FeedHandlerType.TCPOnly)
 			{
 				cmbDistributionType.SelectedIndex = 0;
@@ -529,7 +529,7 @@ namespace RENBEMEX.MISAdmin
 		
 		private void setConfigValues()
 		{
-			TCPConfig tcpCfg=this.Config.ReceiverConfig.TCPConfiguration as TCPConfig;
+			TCPConfig tcpCfg=this.Config.ReceiverConfig.TCPConfiguration;
 			tcpCfg.IPAddress=txtTCPIp.Text;
 			tcpCfg.Port=Convert.ToInt16(txtTcpPort.Text);
 			tcpCfg.MulticastIP=txtMulticastIp.Text;
@@ -554,11 +554,11 @@ namespace RENBEMEX.MISAdmin
 				tcpCfg.DistributorType = FeedHandlerType.UDPOnly;
 			}
             
-			MSMQConfig msmqCofig=this.Config.ReceiverConfig.MSMQConfiguration as MSMQConfig;
+			MSMQConfig msmqCofig=this.Config.ReceiverConfig.MSMQConfiguration;
 			msmqCofig.Path=txtBcastQPath.Text;
 			msmqCofig.MSMQPath2 = txtMSMQPath2.Text;
             
-			DBConfig dbConfig=this.Config.ReceiverConfig.DatabaseConfiguration as DBConfig;
+			DBConfig dbConfig=this.Config.ReceiverConfig.DatabaseConfiguration;
 			dbConfig.DBServer=txtDbIp.Text;
 			dbConfig.Database=txtDbName.Text;
 			dbConfig.UserId=txtUserId.Text;
@@ -566,7 +566,7 @@ namespace RENBEMEX.MISAdmin
 
             dbConfig.SegmentId = "1,2,4,8,16,32,64,128,256,257,1024,1025,2048,2049,512,513,4096,8192,8193,16384,16385,32768,32769,65536,65537,131072,131073,262144,262145,2097152,524288,1048576,8388608,8388609,536870912,67108864,134217728,268435456,268435457";
 
-			InternalStoreConfig storeConfig=this.Config.StoreConfig as InternalStoreConfig;
+			InternalStoreConfig storeConfig=this.Config.StoreConfig;
 			if(rdbPreCompression.Checked == true)
 			{
 				storeConfig.TypeOfPacking=true;
@@ -580,7 +580,7 @@ namespace RENBEMEX.MISAdmin
 			}
 
 
-			DistributorConfig distributorConfig=this.Config.DistributionConfig as DistributorConfig;
+			DistributorConfig distributorConfig=this.Config.DistributionConfig;
 			if(cmbDistributionType.SelectedIndex == 0)
 			{
 				distributorConfig.DistributorType = FeedHandlerType.TCPOnly;
@@ -979,7 +979,7 @@ namespace RENBEMEX.MISAdmin
 		public  void setDBValues()
 		{
 			string Password = "";
-			DBConfig dbConfig=this.Config.ReceiverConfig.DatabaseConfiguration as DBConfig;
+			DBConfig dbConfig=this.Config.ReceiverConfig.DatabaseConfiguration;
 			dbConfig.DBServer=txtDbIp.Text;
 			dbConfig.Database=txtDbName.Text;
 			dbConfig.UserId=txtUserId.Text;

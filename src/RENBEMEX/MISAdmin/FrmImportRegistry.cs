@@ -185,7 +185,6 @@ namespace RENBEMEX.MISAdmin
             }
 
             // Receiver 
-            TCPConfig TCPReceiver = Config.ReceiverConfig.TCPConfiguration;
             MSMQConfig MSMQReceiver = Config.ReceiverConfig.MSMQConfiguration;
             string strFormatName = "FormatName:";
             string strBcastQueue = "";
@@ -203,9 +202,6 @@ namespace RENBEMEX.MISAdmin
                 }
             }
             MSMQReceiver.Path = strFormatName;
-            
-            // Store
-            DBConfig StoreConfig = Config.StoreConfig;
             
             // Distributor 
             DistributorConfig Distributer = Config.DistributionConfig;
@@ -346,14 +342,9 @@ namespace RENBEMEX.MISAdmin
             TCPReceiver.ProfileType = RemoteClientType.TWS;
             TCPReceiver.DistributorType = FeedHandlerType.UDPOnly;
 
-            MSMQConfig MSMQReceiver = Config.ReceiverConfig.MSMQConfiguration;
-
             DBConfig DBReceiver = Config.ReceiverConfig.DatabaseConfiguration;
             DBReceiver.SegmentId = "1,2,4,8,16,32,64,128,256,257,1024,1025,2048,2049,512,513,4096,8192,8193,16384,16385,32768,32769,65536,65537,131072,131073,262144,262145,2097152,524288,1048576,8388608,8388609,536870912,67108864,134217728,268435456,268435457";
 
-            // Store
-            DBConfig StoreConfig = Config.StoreConfig;
-            
             DistributorConfig Distributer = Config.DistributionConfig;
             Distributer.DistributorType = FeedHandlerType.TCPOnly;
             if (oHsSBSRegistry.Contains("OdinTCPAddress"))
@@ -510,7 +501,7 @@ namespace RENBEMEX.MISAdmin
                 DB.Password = strTemp;
             }
 
-            if ((Int32)this.Config.Mode == 0)
+            if (this.Config.Mode == StartUpMode.MIS)
             {
                 updateMarketTodayXml(DB);
             }
